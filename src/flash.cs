@@ -14,13 +14,12 @@ public class flash : MonoBehaviour {
             if (!CourseGlobal.course)
                 return;
 
-            // Returning here also skips the pulse, so in the tutorial it only pulses at step 4.
-            if (CourseManager.step != 4)
-                return;
-
-            Vector3 boardPixel = Camera.main.WorldToScreenPoint(BoardManager.skate.transform.position);
-            Rect p = guiTexture.pixelInset;
-            guiTexture.pixelInset = new Rect(boardPixel.x - p.width / 2, boardPixel.y - p.height / 2, p.width, p.height);
+            if (CourseManager.step == 4)
+            {
+                Vector3 boardPixel = Camera.main.WorldToScreenPoint(BoardManager.skate.transform.position);
+                Rect p = guiTexture.pixelInset;
+                guiTexture.pixelInset = new Rect(boardPixel.x - p.width / 2, boardPixel.y - p.height / 2, p.width, p.height);
+            }
 
         }
         InvokeRepeating("change", 0f, 0.5f);

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class BoardManager {
+
+    // The player's board.
+    public static GameObject skate;
+}

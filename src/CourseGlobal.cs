@@ -1,0 +1,5 @@
+public class CourseGlobal {
+
+    // Whether the tutorial course is running.
+    public static bool course;
+}
