@@ -10,8 +10,9 @@ var pulse = new flash { guiTexture = { pixelInset = new(0, 0, 20, 20) } };
 mark.SendMessage("Start");
 pulse.SendMessage("OnEnable");
 Time.deltaTime = 0.5f;
-for (int frame = 0; frame < 2; frame++)
+for (int frame = 0; frame < 3; frame++)
 {
+    if (frame == 2) { pulse.SendMessage("OnDisable"); pulse.SendMessage("OnEnable"); }
     mark.Tick();
     pulse.Tick();
     System.Console.WriteLine($"{mark.transform.eulerAngles.y} {pulse.guiTexture.pixelInset}");

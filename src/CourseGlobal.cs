@@ -1,5 +1,4 @@
 public class CourseGlobal {
 
-    // Whether the tutorial course is running.
     public static bool course;
 }

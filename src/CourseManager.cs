@@ -2,7 +2,6 @@ using UnityEngine;
 
 public class CourseManager : MonoBehaviour {
 
-    // The tutorial step.
     public static int step;
     public static CourseManager instance;
 
@@ -11,7 +10,6 @@ public class CourseManager : MonoBehaviour {
         instance = this;
     }
 
-    // The move of this step is done: go on to the next.
     public void MoveDone()
     {
         step++;

@@ -25,6 +25,11 @@ public class flash : MonoBehaviour {
         InvokeRepeating("change", 0f, 0.5f);
     }
 
+    void OnDisable()
+    {
+        CancelInvoke();
+    }
+
     void change()
     {
         if (flag)

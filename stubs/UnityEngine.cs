@@ -25,15 +25,18 @@ public class GameObject
     public bool active = true;
     public void SetActiveRecursively(bool state) => active = state;
 }
-// A script is its own GameObject here.
 public class MonoBehaviour : GameObject
 {
     public GameObject gameObject => this;
     public GUITexture guiTexture = new();
-    string repeating;
-    float due, rate;
+    System.Action repeating;
 
-    public void InvokeRepeating(string method, float time, float repeatRate) => (repeating, due, rate) = (method, time, repeatRate);
+    public void InvokeRepeating(string method, float time, float repeatRate) => repeating += () =>
+    {
+        if (time <= 0) { SendMessage(method); time += repeatRate; }
+        time -= Time.deltaTime;
+    };
+    public void CancelInvoke() => repeating = null;
 
     public void SendMessage(string method, params object[] args) =>
         GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(this, args);
@@ -42,7 +45,6 @@ public class MonoBehaviour : GameObject
     public void Tick()
     {
         SendMessage("Update");
-        if (repeating != null && due <= 0) { SendMessage(repeating); due += rate; }
-        due -= Time.deltaTime;
+        repeating?.Invoke();
     }
 }
