@@ -4,7 +4,7 @@ public class flash : MonoBehaviour {
 
     public bool notInCourse;
 
-    bool flag = true;
+    bool grow = true;
 
     void OnEnable()
     {
@@ -32,7 +32,7 @@ public class flash : MonoBehaviour {
 
     void change()
     {
-        if (flag)
+        if (grow)
         {
             Rect p = guiTexture.pixelInset;
             // Grows 10 px on each side, keeping the centre fixed; the next call undoes it.
@@ -43,6 +43,6 @@ public class flash : MonoBehaviour {
             Rect p = guiTexture.pixelInset;
             guiTexture.pixelInset = new Rect(p.x + 10, p.y + 10 , p.width - 20,p.height - 20);
         }
-        flag = !flag;
+        grow = !grow;
     }
 }
